@@ -1,0 +1,34 @@
+namespace DallaRa.Revit.FramingExtensions4D.Classes.Framing.Update
+{
+    public class LeftRightManager
+    {
+        private int _leftSegmentsCount;
+        private int _rightSegmentsCount;
+
+        public LeftRightManager(int leftSegmentsCount, int rightSegmentsCount)
+        {
+            _leftSegmentsCount = leftSegmentsCount;
+            _rightSegmentsCount = rightSegmentsCount;
+        }
+
+        /// <summary>
+        /// True only when exactly one segment exists on one side and none on the other; counts of 1
+        /// and 1, or 2 and 0, give false.
+        /// </summary>
+        public bool IsTopOrBottomSegmentSingleOne()
+        {
+            try
+            {
+                if (_leftSegmentsCount == 1 && _rightSegmentsCount == 0) return true;
+
+                if (_leftSegmentsCount == 0 && _rightSegmentsCount == 1) return true;
+            }
+            catch
+            {
+            }
+
+            return false;
+        }
+
+    }
+}

@@ -1,0 +1,37 @@
+using DallaRa.Revit.FramingExtensions4D.Classes.Utils;
+
+namespace DallaRa.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs.Layout
+{
+    /// <summary>
+    /// Inner side of the opening offset pair; it shares its tag with the outer tab.
+    /// </summary>
+    public class AdditionalOpeningOffsetInnerTabProvider : MouseMoveChangeImageTabBase
+    {
+        public AdditionalOpeningOffsetInnerTabProvider()
+        {
+            TAG = "AdditionalOpeningOffsetTab";
+            // The empty fallback leaves the caption blank if the key is missing.
+            DisplayName = FramingLocalizationUtils.GetString("globalCaptionInnerSheating", "");
+
+            BaseImagePath = $"{FramingViewModel.PartSettingsImagesPath}Tabs\\SheathingLayout\\";
+
+            // Tab1 images mark the inner side and Tab2 images the outer side across the layout
+            // tabs.
+            BaseImageName = "Sheathing_LayoutTree_Tab1";
+
+            //Load default images
+            SetDefaultImages();
+        }
+
+
+        /// <summary>
+        /// The settings argument is not read; the images depend only on the mouse state.
+        /// </summary>
+        public void RefreshTabImages(SheathingConfigurationVM settings)
+        {
+            //No action is needed, because at the moment there are no property to check. Images depends only the mouse state (hover or not or selected).
+
+            //No need to call: RefreshSelectedImage() or RefreshMouseMoveImage() it is done in the base class
+        }
+    }
+}

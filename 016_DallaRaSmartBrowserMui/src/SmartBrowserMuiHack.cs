@@ -1,0 +1,7 @@
+namespace DallaRa.SmartBrowser.Mui
+{
+    // ReSharper disable once InconsistentNaming
+    public class SmartBrowserMuiHack
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+
+namespace DallaRa.CommonControls.Filtering.Implementations.RecursiveFilter.View
+{
+    public partial class FilterSetUserControlFixedSize : UserControl
+    {
+        public FilterSetUserControlFixedSize()
+        {
+            // Loads the XAML, which here is only an empty Grid.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Windows;
+using System.Windows.Controls;
+using DallaRa.Repository.Dallara.Models.LoadFamilies;
+using DallaRa.CommonControls.LoadFamilies.Model;
+
+namespace DallaRa.CommonControls.LoadFamilies
+{
+    public partial class MultiSelectItemsWithButtonControl : UserControl
+    {
+        public MultiSelectItemsWithButtonControl()
+        {
+            // Loads the XAML; dgPersonalLibrary stays null until this call returns.
+            InitializeComponent();
+        }
+    }
+}
