@@ -1,6 +1,5 @@
 using Autodesk.Revit.DB;
 
-using System.Xml.Serialization;
 
 namespace DallaRa.ElementUtils.StorageClasses
 {

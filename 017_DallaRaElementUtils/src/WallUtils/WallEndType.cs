@@ -1,6 +1,4 @@
-using Autodesk.Revit.DB;
 
-using DallaRa.Geometry;
 
 namespace DallaRa.ElementUtils.WallUtils
 {

@@ -1,6 +1,4 @@
-using Excp = DallaRa.Extentions.ExceptionExtentions;
 using Autodesk.Revit.DB;
-using DallaRa.Revit.Extentions;
 
 namespace DallaRa.Revit.FramingExtensions4D.Classes.Framing.Update
 {

@@ -1,0 +1,9 @@
+namespace DallaRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ModelWrappers
+{
+    /// <summary>
+    /// Wraps a measure rule for the views; named only.
+    /// </summary>
+    public class MeasureRuleWrapper
+    {
+    }
+}

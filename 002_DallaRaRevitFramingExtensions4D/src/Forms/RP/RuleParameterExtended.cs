@@ -1,0 +1,9 @@
+namespace DallaRa.Revit.FramingExtensions4D.Forms.RP
+{
+    /// <summary>
+    /// A rule parameter with its editing state; named only.
+    /// </summary>
+    public class RuleParameterExtended
+    {
+    }
+}

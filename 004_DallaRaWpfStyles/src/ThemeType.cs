@@ -1,0 +1,11 @@
+namespace DallaRa.Wpf.Styles
+{
+    /// <summary>
+    /// The colour themes.
+    /// </summary>
+    enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}

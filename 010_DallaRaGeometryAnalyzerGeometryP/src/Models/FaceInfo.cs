@@ -1,0 +1,9 @@
+namespace DallaRa.GeometryAnalyzer.Models
+{
+    /// <summary>
+    /// A face of a parsed element; named only.
+    /// </summary>
+    public class FaceInfo
+    {
+    }
+}
