@@ -39,11 +39,11 @@ public class DimensionSideAndJoinBetweenItem : INotifyPropertyChanged
             switch (Position)
             {
                 case DimensionElementsInViewPosition.Front:
-                    return Tallenex.Mui.Localization.GetString("labelFrontElementsInView");
+                    return Ac.Mui.Localization.GetString("labelFrontElementsInView");
                 case DimensionElementsInViewPosition.Back:
-                    return Tallenex.Mui.Localization.GetString("labelBackElementsInView");
+                    return Ac.Mui.Localization.GetString("labelBackElementsInView");
                 case DimensionElementsInViewPosition.Sides:
-                    return Tallenex.Mui.Localization.GetString("labelSideElementsInView");
+                    return Ac.Mui.Localization.GetString("labelSideElementsInView");
                 default:
                     return Position.ToString();
             }

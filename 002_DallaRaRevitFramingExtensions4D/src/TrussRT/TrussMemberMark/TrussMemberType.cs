@@ -1,6 +1,6 @@
 namespace DallaRa.Revit.FramingExtensions4D.TrussRT.TrussMemberMark
 {
-    using Extentions.Common.Controls.Modify2MenuCommands.OrientationForm;
+    using DallaRa.SplitExtentions.HelperClasses;
 
     /// <summary>
     ///     Enumeration for the different types a truss member can be.
@@ -10,27 +10,27 @@ namespace DallaRa.Revit.FramingExtensions4D.TrussRT.TrussMemberMark
         /// <summary>
         ///     The member type is not valid.
         /// </summary>
-        [Localized("labelInvalid", "Invalid")]
+        [LocalizedAttributeSplitExtensions("labelInvalid", "Invalid")]
         Invalid,
         /// <summary>
         ///     The member type is a top chord.
         /// </summary>
-        [Localized("labelTopChord", "Top Chord")]
+        [LocalizedAttributeSplitExtensions("labelTopChord", "Top Chord")]
         TopChord,
         /// <summary>
         ///     The member type is a bottom chord.
         /// </summary>
-        [Localized("labelBottomChord", "Bottom Chord")]
+        [LocalizedAttributeSplitExtensions("labelBottomChord", "Bottom Chord")]
         BottomChord,
         /// <summary>
         ///     The member type is a vertical web.
         /// </summary>
-        [Localized("labelVerticalWeb", "Vertical Web")]
+        [LocalizedAttributeSplitExtensions("labelVerticalWeb", "Vertical Web")]
         VerticalWeb,
         /// <summary>
         ///     The member type is a diagonal web.
         /// </summary>
-        [Localized("labelDiagonalWeb", "Diagonal Web")]
+        [LocalizedAttributeSplitExtensions("labelDiagonalWeb", "Diagonal Web")]
         DiagonalWeb,
     }
 }
