@@ -1,20 +1,8 @@
 using Autodesk.Revit.Attributes;
-using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 using DallaRa.Revit.ReinforcementTools.Services;
-using DallaRa.Repository;
-using Autodesk.Windows;
-using System.IO;
-using System.Windows.Controls;
 using Ac.Mui;
-using DallaRa.Utilities;
 using DallaRa.Utilities.AppDomainUtils;
-using DallaRa.Common.Control;
-using DallaRa.Common.Utilities.Resources;
-using DallaRa.Utilities.LibraryTools;
-using DallaRa.Utilities.Logging;
-using AcEnvironment = DallaRa.Common.Control.AcEnvironment;
-using Ac.AppApi.Controllers;
 using DallaRa.Revit.WallReinforcement.Menu;
 using DallaRa.Repository.ConfigRepo.Product;
 
