@@ -1,4 +1,5 @@
 using Autodesk.Revit.DB;
+using DallaRa.BimCore.Services.ElementProviders;
 using DallaRa.ElementExtentions.StorageClasses;
 using DallaRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig;
 using DallaRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.OpeningModel.Configurations.LayeredTypes;
@@ -46,6 +47,17 @@ namespace DallaRa.Tests
         public void SingleSegmentOnlyWhenOneSideHasOneAndTheOtherNone(int left, int right, bool expected)
         {
             Assert.Equal(expected, new LeftRightManager(left, right).IsTopOrBottomSegmentSingleOne());
+        }
+
+        [Fact]
+        public void ProviderListsTheDocumentsElementsOfItsClassOnly()
+        {
+            var document = new Document();
+            var symbol = new FamilySymbol(document);
+            new Dimension(document);
+            new FamilySymbol(new Document());
+
+            Assert.Equal(new Element[] { symbol }, new ElementsProviderOfType(typeof(FamilySymbol)).Provide(document));
         }
     }
 }

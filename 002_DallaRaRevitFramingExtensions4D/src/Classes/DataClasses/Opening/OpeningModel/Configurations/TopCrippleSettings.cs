@@ -1,0 +1,9 @@
+namespace DallaRa.Revit.FramingExtensions4D.Classes.DataClasses.Opening.OpeningModel.Configurations
+{
+    /// <summary>
+    /// Settings of the cripples above an opening; named only.
+    /// </summary>
+    public class TopCrippleSettings
+    {
+    }
+}
