@@ -1,5 +1,3 @@
-using System.Windows;
-using System.Windows.Controls;
 using DallaRa.DataAnalytics;
 using DallaRa.HelpWindow.ToolTipModlessWindow;
 using DallaRa.Microsoft.Xaml.Behaviors.Media;

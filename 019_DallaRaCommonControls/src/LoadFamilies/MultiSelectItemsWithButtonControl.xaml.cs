@@ -1,7 +1,4 @@
-using System.Windows;
 using System.Windows.Controls;
-using DallaRa.Repository.Dallara.Models.LoadFamilies;
-using DallaRa.CommonControls.LoadFamilies.Model;
 
 namespace DallaRa.CommonControls.LoadFamilies
 {

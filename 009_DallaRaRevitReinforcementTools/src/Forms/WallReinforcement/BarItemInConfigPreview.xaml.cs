@@ -1,13 +1,5 @@
-using System.Windows;
 using System.Windows.Controls;
 using System.ComponentModel;
-using DallaRa.Revit.ReinforcementTools.Forms.WallReinforcement.WallUStirrupReinforcement;
-using Prism.Mvvm;
-using DallaRa.CommonControls;
-using System.Windows.Media.Animation;
-using DallaRa.Revit.ReinforcementTools.Forms.PreviewTools;
-using DallaRa.Common;
-using DallaRa.Revit.Extentions;
 
 namespace DallaRa.Revit.ReinforcementTools.Forms.WallReinforcement
 {
@@ -21,6 +13,14 @@ namespace DallaRa.Revit.ReinforcementTools.Forms.WallReinforcement
             // InitializeComponent creates joinPreviewControl, which preview generation needs
             // before it can run.
             InitializeComponent();
+            // The preview follows every change of the data context's properties.
+            DataContextChanged += (sender, e) =>
+            {
+                if (e.OldValue is INotifyPropertyChanged oldContext)
+                    oldContext.PropertyChanged -= OnCustomConnectionChanged;
+                if (e.NewValue is INotifyPropertyChanged newContext)
+                    newContext.PropertyChanged += OnCustomConnectionChanged;
+            };
         }
 
         /// <summary>

@@ -1,8 +1,4 @@
-using System.Windows;
 using System.Windows.Controls;
-using Prism.Commands;
-using ComboBox = System.Windows.Controls.ComboBox;
-using System.Windows.Media.Animation;
 
 namespace DallaRa.Revit.ReinforcementTools.Forms.WallReinforcement
 {

@@ -1,4 +1,3 @@
-using Autodesk.Revit.DB;
 
 namespace DallaRa.Revit.FramingExtensions4D.Classes.Framing.Update
 {

@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using MessageBoxEx;
 
 namespace DallaRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views
 {

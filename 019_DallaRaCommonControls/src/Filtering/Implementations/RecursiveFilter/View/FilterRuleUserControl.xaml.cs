@@ -1,5 +1,3 @@
-using DallaRa.CommonControls.Filtering.Implementations.RecursiveFilter.ViewModel;
-using DallaRa.CommonControls.Filtering.Interfaces.Representation.Recursive;
 using System.Windows.Controls;
 
 namespace DallaRa.CommonControls.Filtering.Implementations.RecursiveFilter.View

@@ -1,8 +1,4 @@
-using DallaRa.CommonControls.Filtering.Implementations.RecursiveFilter.ViewModel;
-using DallaRa.CommonControls.Filtering.Interfaces.Representation.Recursive;
-using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Controls.Primitives;
 
 namespace DallaRa.CommonControls.Filtering.Implementations.RecursiveFilter.View
 {

@@ -1,0 +1,9 @@
+namespace DallaRa.Wpf.Common
+{
+    /// <summary>
+    /// Constructed by the preloader so this library loads early.
+    /// </summary>
+    public class Preload
+    {
+    }
+}
