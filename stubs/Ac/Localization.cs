@@ -39,7 +39,7 @@ namespace Ac.Mui
 
         /// <summary>The text of the key, formatted with the arguments.</summary>
         public static string GetString(Assembly assembly, string name, object[] args) =>
-            string.Format(GetString(assembly, name, ""), args ?? new object[0]);
+            string.Format(GetString(assembly, name, ""), args);
 
         /// <summary>
         /// Sets the Text of every named child control, at any depth, from the key equal to its
@@ -66,7 +66,7 @@ namespace Ac.Mui
         {
             string resource = assembly.GetManifestResourceNames()
                 .FirstOrDefault(n => n == "Strings.resources" || n.EndsWith(".Strings.resources"));
-            if (resource == null || string.IsNullOrEmpty(key))
+            if (resource == null)
             {
                 return null;
             }

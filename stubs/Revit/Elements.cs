@@ -15,14 +15,14 @@ namespace Autodesk.Revit.DB
     /// <summary>Identifies an element within its document.</summary>
     public class ElementId
     {
+        private readonly int _id;
+
         public ElementId(int id)
         {
-            IntegerValue = id;
+            _id = id;
         }
 
-        public int IntegerValue { get; }
-
-        public override string ToString() => IntegerValue.ToString();
+        public override string ToString() => _id.ToString();
     }
 
     /// <summary>An element; it is added to the document it is made in.</summary>
