@@ -1,3 +1,5 @@
+using System.Windows;
+using System.Windows.Controls;
 using DallaRa.DataAnalytics;
 using DallaRa.HelpWindow.ToolTipModlessWindow;
 using DallaRa.Microsoft.Xaml.Behaviors.Media;

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Windows;
+using System.Windows.Controls;
 
 namespace DallaRa.Revit.FramingExtensions4D.Forms
 {

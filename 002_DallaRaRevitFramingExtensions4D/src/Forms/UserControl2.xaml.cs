@@ -1,3 +1,4 @@
+using System.Windows;
 using System.Windows.Controls;
 
 namespace DallaRa.Revit.FramingExtensions4D.Forms

@@ -1,7 +1,12 @@
 using Autodesk.Revit.Attributes;
+using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 using DallaRa.Revit.ReinforcementTools.Services;
+using DallaRa.Repository;
+using System.IO;
+using System.Windows.Controls;
 using Ac.Mui;
+using DallaRa.Utilities;
 using DallaRa.Utilities.AppDomainUtils;
 using DallaRa.Revit.WallReinforcement.Menu;
 using DallaRa.Repository.ConfigRepo.Product;

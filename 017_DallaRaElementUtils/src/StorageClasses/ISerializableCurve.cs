@@ -1,5 +1,6 @@
 using Autodesk.Revit.DB;
 
+using System.Xml.Serialization;
 
 namespace DallaRa.ElementUtils.StorageClasses
 {

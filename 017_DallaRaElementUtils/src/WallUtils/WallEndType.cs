@@ -1,4 +1,6 @@
+using Autodesk.Revit.DB;
 
+using DallaRa.Geometry;
 
 namespace DallaRa.ElementUtils.WallUtils
 {

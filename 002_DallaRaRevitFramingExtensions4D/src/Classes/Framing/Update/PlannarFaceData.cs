@@ -1,4 +1,5 @@
 using Autodesk.Revit.DB;
+using DallaRa.Revit.Extentions;
 
 namespace DallaRa.Revit.FramingExtensions4D.Classes.Framing.Update
 {

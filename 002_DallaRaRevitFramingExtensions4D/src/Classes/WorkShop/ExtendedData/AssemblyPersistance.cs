@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.ExtensibleStorage;
 
 namespace DallaRa.Revit.FramingExtensions4D.Classes.WorkShop.ExtendedData

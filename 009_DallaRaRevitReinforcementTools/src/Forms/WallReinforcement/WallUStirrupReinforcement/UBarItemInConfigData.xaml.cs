@@ -1,5 +1,8 @@
+using System.Windows;
 using System.Windows.Controls;
 using System.ComponentModel;
+using System.Windows.Controls.Primitives;
+using System.Windows.Media.Animation;
 
 namespace DallaRa.Revit.ReinforcementTools.Forms.WallReinforcement.WallUStirrupReinforcement
 {

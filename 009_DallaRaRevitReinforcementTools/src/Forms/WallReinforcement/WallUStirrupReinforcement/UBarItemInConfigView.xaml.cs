@@ -1,4 +1,7 @@
+using System.Windows;
 using System.Windows.Controls;
+using ComboBox = System.Windows.Controls.ComboBox;
+using System.Windows.Media.Animation;
 
 namespace DallaRa.Revit.ReinforcementTools.Forms.WallReinforcement.WallUStirrupReinforcement
 {

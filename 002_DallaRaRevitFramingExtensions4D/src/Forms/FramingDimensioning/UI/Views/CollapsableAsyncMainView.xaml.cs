@@ -2,9 +2,11 @@ using System;
 using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Markup;
 using DallaRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewModels;
 using DallaRa.Wpf.Preload;
 using DallaRa.Wpf.Styles.Controls;
+using Ac.Mui;
 using DallaRa.Revit.Extentions.Utilities;
 
 namespace DallaRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Views

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Windows;
+using System.Windows.Markup;
 using DallaRa.Common.UI.ViewInitialization;
 using DallaRa.Common.UI.ViewInitialization.ViewInitiliazers;
 using DallaRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Base;

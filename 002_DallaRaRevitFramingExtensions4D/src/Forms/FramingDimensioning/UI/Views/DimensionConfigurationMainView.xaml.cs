@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows;
 using DallaRa.Common.UI.ViewInitialization;
 using DallaRa.Common.UI.ViewInitialization.ViewInitiliazers;
+using DallaRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.Base;
 using DallaRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewModels;
 using DallaRa.Wpf.Preload;
 

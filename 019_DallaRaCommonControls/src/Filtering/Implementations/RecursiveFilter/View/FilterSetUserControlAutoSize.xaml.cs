@@ -1,4 +1,6 @@
+using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
 
 namespace DallaRa.CommonControls.Filtering.Implementations.RecursiveFilter.View
 {
