@@ -1,5 +1,11 @@
+using System.Windows;
 using System.Windows.Controls;
 using System.ComponentModel;
+using DallaRa.Revit.ReinforcementTools.Forms.WallReinforcement.WallUStirrupReinforcement;
+using DallaRa.CommonControls;
+using System.Windows.Media.Animation;
+using DallaRa.Common;
+using DallaRa.Revit.Extentions;
 
 namespace DallaRa.Revit.ReinforcementTools.Forms.WallReinforcement
 {
@@ -17,9 +23,13 @@ namespace DallaRa.Revit.ReinforcementTools.Forms.WallReinforcement
             DataContextChanged += (sender, e) =>
             {
                 if (e.OldValue is INotifyPropertyChanged oldContext)
+                {
                     oldContext.PropertyChanged -= OnCustomConnectionChanged;
+                }
                 if (e.NewValue is INotifyPropertyChanged newContext)
+                {
                     newContext.PropertyChanged += OnCustomConnectionChanged;
+                }
             };
         }
 
