@@ -28,19 +28,17 @@ namespace Autodesk.Revit.DB
         public XYZ Direction => (GetEndPoint(1) - GetEndPoint(0)).Normalize();
     }
 
-    /// <summary>A plane through an origin with a unit normal.</summary>
+    /// <summary>A plane through an origin.</summary>
     public class Plane
     {
-        private Plane(XYZ normal, XYZ origin)
+        private Plane(XYZ origin)
         {
-            Normal = normal.Normalize();
             Origin = origin;
         }
 
-        public XYZ Normal { get; }
         public XYZ Origin { get; }
 
-        public static Plane CreateByNormalAndOrigin(XYZ normal, XYZ origin) => new Plane(normal, origin);
+        public static Plane CreateByNormalAndOrigin(XYZ normal, XYZ origin) => new Plane(origin);
     }
 
     /// <summary>A coordinate transformation; named only.</summary>

@@ -7,9 +7,7 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
 {
     public enum AccessLevel
     {
-        Public,
-        Vendor,
-        Application
+        Public
     }
 
     /// <summary>A registered schema.</summary>

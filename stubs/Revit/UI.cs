@@ -82,8 +82,7 @@ namespace Autodesk.Revit.UI
     public enum Result
     {
         Failed = -1,
-        Succeeded = 0,
-        Cancelled = 1
+        Succeeded = 0
     }
 
     /// <summary>An add-in that Revit starts and shuts down.</summary>
