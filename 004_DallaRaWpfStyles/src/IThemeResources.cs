@@ -1,7 +1,7 @@
 namespace DallaRa.Wpf.Styles
 {
     /// <summary>
-    /// A set of theme resources; named only.
+    /// A set of theme resources.
     /// </summary>
     interface IThemeResources
     {

@@ -1,6 +1,6 @@
 namespace DallaRa.ElementExtentions.StorageClasses {
     /// <summary>
-    /// A stored key-value entry; named only.
+    /// A stored key-value entry.
     /// </summary>
     public class KeyValue {
     }

@@ -1,7 +1,7 @@
 namespace DallaRa.Revit.ReinforcementTools.Enums
 {
     /// <summary>
-    /// The model part that owns a bar type; named only.
+    /// The model part that owns a bar type.
     /// </summary>
     public enum OwnerProperty
     {

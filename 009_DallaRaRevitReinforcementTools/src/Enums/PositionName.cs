@@ -1,7 +1,7 @@
 namespace DallaRa.Revit.ReinforcementTools.Enums
 {
     /// <summary>
-    /// Position of a column check point; named only.
+    /// Position of a column check point.
     /// </summary>
     public enum PositionName
     {

@@ -1,7 +1,7 @@
 namespace DallaRa.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces
 {
     /// <summary>
-    /// An element whose geometry has been parsed; named only.
+    /// An element whose geometry has been parsed.
     /// </summary>
     public interface IParsedElement
     {

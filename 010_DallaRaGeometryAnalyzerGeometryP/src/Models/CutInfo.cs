@@ -1,7 +1,7 @@
 namespace DallaRa.GeometryAnalyzer.Models
 {
     /// <summary>
-    /// A cut found on an element; named only.
+    /// A cut found on an element.
     /// </summary>
     public class CutInfo
     {

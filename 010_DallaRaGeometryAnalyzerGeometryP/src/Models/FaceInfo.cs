@@ -1,7 +1,7 @@
 namespace DallaRa.GeometryAnalyzer.Models
 {
     /// <summary>
-    /// A face of a parsed element; named only.
+    /// A face of a parsed element.
     /// </summary>
     public class FaceInfo
     {

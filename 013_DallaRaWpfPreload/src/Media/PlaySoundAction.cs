@@ -1,7 +1,7 @@
 namespace DallaRa.Microsoft.Xaml.Behaviors.Media
 {
     /// <summary>
-    /// A behaviour action that plays a sound; named only.
+    /// A behaviour action that plays a sound.
     /// </summary>
     public class PlaySoundAction
     {

@@ -1,7 +1,7 @@
 namespace DallaRa.HelpWindow.ToolTipModlessWindow
 {
     /// <summary>
-    /// An entry of the help window; named only.
+    /// An entry of the help window.
     /// </summary>
     public class HelpItem
     {

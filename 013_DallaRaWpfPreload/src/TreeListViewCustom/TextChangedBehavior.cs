@@ -1,7 +1,7 @@
 namespace DallaRa.TreeListViewControl.TreeListViewCustom
 {
     /// <summary>
-    /// Text-changed behaviour of the tree list view; named only.
+    /// Text-changed behaviour of the tree list view.
     /// </summary>
     public class TextChangedBehavior
     {

@@ -1,7 +1,7 @@
 namespace DallaRa.Revit.FramingExtensions4D.Forms.RP
 {
     /// <summary>
-    /// A rule parameter with its editing state; named only.
+    /// A rule parameter with its editing state.
     /// </summary>
     public class RuleParameterExtended
     {

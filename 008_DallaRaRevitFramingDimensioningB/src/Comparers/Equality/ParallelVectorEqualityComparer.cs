@@ -30,10 +30,7 @@ namespace DallaRa.Revit.FramingDimensioning.BusinessLogic.Comparers.Equality {
             return Hash(unit.X) ^ (Hash(unit.Y) * 397) ^ (Hash(unit.Z) * 7919);
         }
 
-        /// <summary>
-        /// Adding 0.0 turns -0.0 into 0.0, which hashes differently.
-        /// </summary>
-        private static int Hash(double value) => (Math.Round(value, HashDigits) + 0.0).GetHashCode();
+        private static int Hash(double value) => Math.Round(value, HashDigits).GetHashCode();
     }
 
 }

@@ -1,7 +1,7 @@
 namespace DallaRa.Common.Model
 {
     /// <summary>
-    /// An item shown by name in a list; named only.
+    /// An item shown by name in a list.
     /// </summary>
     public class DisplayModel
     {

@@ -1,7 +1,7 @@
 namespace DallaRa.ElementExtentions.StorageClasses.CNC.DataClasses
 {
 	/// <summary>
-	/// A CNC machining command; named only.
+	/// A CNC machining command.
 	/// </summary>
 	public enum CncCommand
 	{

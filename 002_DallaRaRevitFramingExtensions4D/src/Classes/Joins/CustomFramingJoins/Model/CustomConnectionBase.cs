@@ -1,7 +1,7 @@
 namespace DallaRa.Revit.FramingExtensions4D.Classes.Joins.CustomFramingJoins.Model
 {
     /// <summary>
-    /// A custom framing connection; named only.
+    /// A custom framing connection.
     /// </summary>
     public class CustomConnectionBase
     {

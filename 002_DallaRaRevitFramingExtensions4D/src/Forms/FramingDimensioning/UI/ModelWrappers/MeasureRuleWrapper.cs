@@ -1,7 +1,7 @@
 namespace DallaRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ModelWrappers
 {
     /// <summary>
-    /// Wraps a measure rule for the views; named only.
+    /// Wraps a measure rule for the views.
     /// </summary>
     public class MeasureRuleWrapper
     {

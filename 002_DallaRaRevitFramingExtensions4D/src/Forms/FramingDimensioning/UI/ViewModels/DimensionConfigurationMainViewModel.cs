@@ -8,8 +8,8 @@ namespace DallaRa.Revit.FramingExtensions4D.Forms.FramingDimensioning.UI.ViewMod
     public class DimensionConfigurationMainViewModel : ViewModelBaseForDetails
     {
         /// <summary>
-        /// Called once the window has loaded. The dimension configurations it would load are not
-        /// part of this code base, so there is nothing to load yet.
+        /// Loads the window's data once the window has loaded; this view model holds none, so
+        /// there is nothing to load.
         /// </summary>
         public void Load()
         {

@@ -1,7 +1,7 @@
 namespace DallaRa.Revit.FramingExtensions4D.Classes.DataClasses.Opening.OpeningModel.Configurations
 {
     /// <summary>
-    /// Settings of the cripples above an opening; named only.
+    /// Settings of the cripples above an opening.
     /// </summary>
     public class TopCrippleSettings
     {
