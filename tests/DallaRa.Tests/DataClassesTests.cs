@@ -1,6 +1,8 @@
+using System.Collections.Generic;
 using Autodesk.Revit.DB;
 using DallaRa.BimCore.Services.ElementProviders;
 using DallaRa.ElementExtentions.StorageClasses;
+using DallaRa.ElementExtentions.StorageClasses.CNC.DataClasses;
 using DallaRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig;
 using DallaRa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.OpeningModel.Configurations.LayeredTypes;
 using DallaRa.Revit.FramingExtensions4D.Classes.Framing.Update;
@@ -37,6 +39,19 @@ namespace DallaRa.Tests
             data.Delete(inserted);
 
             Assert.Equal(new[] { other, inserted }, data.Items.ConvertAll(i => i.InsertedElement));
+        }
+
+        [Fact]
+        public void CncCommandInfoNotifiesEachChangedProperty()
+        {
+            var info = new CncCommandInfo();
+            var changed = new List<string>();
+            info.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
+
+            info.CommandCode = "M1";
+            info.CommandLength = 2;
+
+            Assert.Equal(new[] { "CommandCode", "CommandLength" }, changed);
         }
 
         [Theory]

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Runtime.CompilerServices;
 
 namespace DallaRa.ElementExtentions.StorageClasses.CNC.DataClasses
 {
@@ -31,13 +32,18 @@ namespace DallaRa.ElementExtentions.StorageClasses.CNC.DataClasses
 			this.commandLength = commandLength;
 			this.commandTolerance = commandTolerance;
 		}
-		public CncCommand Command { get => command; set => command = value; }
-		public string CommandCode { get => commandCode; set => commandCode = value; }
-		public double DimensionFromStartEnd { get => dimensionFromStartEnd; set => dimensionFromStartEnd = value; }
-		public double CommandTolerance { get => commandTolerance; set => commandTolerance = value; }
-		public double CommandLength { get => commandLength; set => commandLength = value; }
+		public CncCommand Command { get => command; set { command = value; OnPropertyChanged(); } }
+		public string CommandCode { get => commandCode; set { commandCode = value; OnPropertyChanged(); } }
+		public double DimensionFromStartEnd { get => dimensionFromStartEnd; set { dimensionFromStartEnd = value; OnPropertyChanged(); } }
+		public double CommandTolerance { get => commandTolerance; set { commandTolerance = value; OnPropertyChanged(); } }
+		public double CommandLength { get => commandLength; set { commandLength = value; OnPropertyChanged(); } }
 
 		public event PropertyChangedEventHandler PropertyChanged;
+
+		private void OnPropertyChanged([CallerMemberName] string propertyName = null)
+		{
+			PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+		}
 
 	}
 }
