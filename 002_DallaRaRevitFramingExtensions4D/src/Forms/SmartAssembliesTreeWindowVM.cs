@@ -120,7 +120,7 @@ namespace DallaRa.Revit.FramingExtensions4D.Forms
 			{
 			}
 			_sas.VisibilityMainElement.PropertyChanged += _sas.VisibilityMainElement.SettingsChangeed;
-			_sas.VisibilityMainElement.PropertyChanged += _sas.VisibilityMainElement.SettingsChangeed;
+			_sas.VisibilityMainElement.PropertyChanged += SettingsChangeed;
 			_sas.MainElementSplitOnEquality.PropertyChanged += SettingsChangeed;
 			// Only items already in Priority get the handler. Items added later will not trigger a
 			// preview refresh.

@@ -57,7 +57,12 @@ namespace DallaRa.Revit.FramingExtensions4D.Classes.WorkShop
                     }
                     else
                     {
-                        view.SetViewName(viewNamePrefix + name);
+                        // A name already in use throws; the check below then logs it and returns false.
+                        try
+                        {
+                            view.SetViewName(viewNamePrefix + name);
+                        }
+                        catch { }
                     }
 
 

@@ -5,12 +5,16 @@ using System.Drawing;
 using System.Windows.Interop;
 using System.Windows;
 using System.Windows.Media.Imaging;
+using System.Runtime.InteropServices;
 using Autodesk.Revit.DB;
 
 namespace Tallenex.Revit.Framing4D.UI.ViewModels
 {
     public class HostObjAttributesInfoExtended : HostObjAttributesInfoBase
     {
+        [DllImport("gdi32.dll")]
+        public static extern bool DeleteObject(IntPtr hObject);
+
         [XmlIgnore]
         public BitmapSource PreviewImage { get; set; }
 
@@ -40,17 +44,21 @@ namespace Tallenex.Revit.Framing4D.UI.ViewModels
         {
             CurtainWallCenterlineIsInCoreLayer = curtainWallCenterlineIsInCoreLayer;
             FrameHostType = frameHostType;
+            // Revit renders a 256 by 256 preview, which is then scaled down to 32 by 32 for
+            // the list. The bitmap and its native handle are released once copied.
+            using (Bitmap bm = frameHostType.GetPreviewImage(new System.Drawing.Size(256,256)))
             {
-                // Revit renders a 256 by 256 preview, which is then scaled down to 32 by 32 for
-                // the list.
-                Bitmap bm = frameHostType.GetPreviewImage(new System.Drawing.Size(256,256));
                 // Types without a preview leave PreviewImage null.
                 if (bm != null)
+                {
+                    IntPtr hBitmap = bm.GetHbitmap();
                     PreviewImage=Imaging.CreateBitmapSourceFromHBitmap(
-                        bm.GetHbitmap(),
+                        hBitmap,
                         IntPtr.Zero,
                         Int32Rect.Empty,
                         BitmapSizeOptions.FromWidthAndHeight((int)32, (int)32));
+                    DeleteObject(hBitmap);
+                }
             }
         }
     }
