@@ -56,11 +56,12 @@ namespace DallaRa.Revit.ReinforcementTools.ReinforcementParameters.ViewModel.Wal
             }
             set
             {
-                // Changing the edge changes the allowed extension list, so both Extensions and
-                // Extension are re-raised for the view to re-read them.
+                // Changing the edge changes the allowed extension list, so Extensions, Extension and
+                // the anchorage visibility that follows it are re-raised for the view to re-read them.
                 SetProperty(ref (Model as ExtendEdgeItemInConfig).WallEdge, value);
                 OnPropertyChanged(nameof(Extensions));
                 OnPropertyChanged(nameof(Extension));
+                OnPropertyChanged(nameof(AnchorageLengthVisibility));
             }
         }
 

@@ -163,6 +163,8 @@ namespace DallaRa.Revit.ReinforcementTools.ReinforcementParameters.ViewModel.Wal
                 newItem.Count = lastItem.Count;
                 // Copied into a new PersistModel so rules never share one bar type object.
                 newItem.RebarBarType = new PersistModel {Id = lastItem.RebarBarType.Id, Name = lastItem.RebarBarType.Name};
+                newItem.MaxSearchDist = lastItem.MaxSearchDist;
+                newItem.MinSearchDist = lastItem.MinSearchDist;
                 newItem.AnchorageLength = lastItem.AnchorageLength;
                 newItem.LShapeLegLength = lastItem.LShapeLegLength;
                 newItem.LayerSide = lastItem.LayerSide;
