@@ -29,21 +29,19 @@ namespace DallaRa.Revit.WallReinforcement.Menu
 
         public MenuBuilder.Ribbon.IMenuItem CreateReinfInsertMenuItem()
         {
-            MenuBuilder.Ribbon.IMenuItem stackMenu = _menu.CreatePushItem<cCreateWallReinforcement>();
-            return stackMenu;
+            return _menu.CreatePushItem<cCreateWallReinforcement>();
         }
 
         public MenuBuilder.Ribbon.IMenuItem CreateReinfModifyMenuItem()
         {
-            MenuBuilder.Ribbon.IMenuItem stackMenu = _menu.CreatePushItem<cModifyWallReinforcement>();
-            return stackMenu;
+            return _menu.CreatePushItem<cModifyWallReinforcement>();
         }
 
         public MenuBuilder.Ribbon.IMenuItem CreateReinfUpdateMenuItem()
         {
             // The three update commands are stacked together in this order: full update, partial
             // update, update by DC.
-            MenuBuilder.Ribbon.IMenuItem stackMenu = _menu.CreateStackMenuItem(new MenuBuilder.Ribbon.StackMenuItem
+            return _menu.CreateStackMenuItem(new MenuBuilder.Ribbon.StackMenuItem
             {
                 Name = "updateReinforcement",
                 Items = new List<MenuBuilder.Ribbon.IMenuItem>
@@ -53,15 +51,13 @@ namespace DallaRa.Revit.WallReinforcement.Menu
                     _menu.CreatePushItem<cUpdateByDCWallReinforcement>()
                 }
             });
-
-            return stackMenu;
         }
 
         public MenuBuilder.Ribbon.IMenuItem CreateReinfDeleteMenuItem()
         {
             // The delete stack holds both delete commands with the select/hide/isolate command as
             // its third entry.
-            MenuBuilder.Ribbon.IMenuItem stackMenu = _menu.CreateStackMenuItem(new MenuBuilder.Ribbon.StackMenuItem
+            return _menu.CreateStackMenuItem(new MenuBuilder.Ribbon.StackMenuItem
             {
                 Name = "deleteReinforcement",
                 Items = new List<MenuBuilder.Ribbon.IMenuItem>
@@ -71,15 +67,13 @@ namespace DallaRa.Revit.WallReinforcement.Menu
                     _menu.CreatePushItem<cSelectHideIsolate>()
                 }
             });
-
-            return stackMenu;
         }
 
         public MenuBuilder.Ribbon.IMenuItem CreateReinfSolidMenuItem()
         {
             // ShowMenuItemTitle is false, so the stack shows its three solid commands without a
             // group title.
-            MenuBuilder.Ribbon.IMenuItem stackMenu = _menu.CreateStackMenuItem(new MenuBuilder.Ribbon.StackMenuItem
+            return _menu.CreateStackMenuItem(new MenuBuilder.Ribbon.StackMenuItem
             {
                 Name = "solidReinforcement",
                 ShowMenuItemTitle = false,
@@ -90,15 +84,13 @@ namespace DallaRa.Revit.WallReinforcement.Menu
                     _menu.CreatePushItem<cCreateReinforcementSolidbyHost>()
                 }
             });
-
-            return stackMenu;
         }
 
         public MenuBuilder.Ribbon.IMenuItem CreateReinfConfigMenuItem()
         {
             // The configuration stack mixes one push button with two pulldowns; the child
             // pulldowns use small images to fit inside the stack.
-            MenuBuilder.Ribbon.IMenuItem stackMenu = _menu.CreateStackMenuItem(new MenuBuilder.Ribbon.StackMenuItem
+            return _menu.CreateStackMenuItem(new MenuBuilder.Ribbon.StackMenuItem
             {
                 Name = "configuration",
                 Items = new List<MenuBuilder.Ribbon.IMenuItem>
@@ -129,14 +121,12 @@ namespace DallaRa.Revit.WallReinforcement.Menu
                     }
                 }
             });
-
-            return stackMenu;
         }
 
         public MenuBuilder.Ribbon.IMenuItem CreateFaceRebarItem()
         {
             // The face rebar stack is built like the solid stack, with its title hidden.
-            MenuBuilder.Ribbon.IMenuItem stackMenu = _menu.CreateStackMenuItem(new MenuBuilder.Ribbon.StackMenuItem 
+            return _menu.CreateStackMenuItem(new MenuBuilder.Ribbon.StackMenuItem 
             {
                 Name = "faceRebar",
                 ShowMenuItemTitle = false,
@@ -147,8 +137,6 @@ namespace DallaRa.Revit.WallReinforcement.Menu
                     _menu.CreatePushItem<cCreateRebarFromFace>()
                 }
             });
-
-            return stackMenu;
         }
     }
 }

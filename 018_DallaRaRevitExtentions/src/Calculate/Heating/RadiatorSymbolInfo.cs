@@ -22,7 +22,7 @@ namespace DallaRa.Revit.Extentions.Calculate.Heating
         /// </summary>
         public override string ToString()
         {
-            return "symbolId=" + this.symbol.Id.ToString() + ";Power=" + this.Power.ToString() + ";Length=" + this.Length.ToString(); ;
+            return "symbolId=" + this.symbol.Id.ToString() + ";Power=" + this.Power.ToString() + ";Length=" + this.Length.ToString();
         }
     }
 }

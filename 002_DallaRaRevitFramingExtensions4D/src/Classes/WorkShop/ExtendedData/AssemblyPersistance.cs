@@ -46,8 +46,7 @@ namespace DallaRa.Revit.FramingExtensions4D.Classes.WorkShop.ExtendedData
         {
             try
             {
-                Schema schema = Schema.Lookup(_schemaGuid);
-                return schema;
+                return Schema.Lookup(_schemaGuid);
             }
             catch (Exception ex)
             {

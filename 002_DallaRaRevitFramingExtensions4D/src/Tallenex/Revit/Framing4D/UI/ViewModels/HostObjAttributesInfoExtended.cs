@@ -56,7 +56,7 @@ namespace Tallenex.Revit.Framing4D.UI.ViewModels
                         hBitmap,
                         IntPtr.Zero,
                         Int32Rect.Empty,
-                        BitmapSizeOptions.FromWidthAndHeight((int)32, (int)32));
+                        BitmapSizeOptions.FromWidthAndHeight(32, 32));
                     DeleteObject(hBitmap);
                 }
             }
