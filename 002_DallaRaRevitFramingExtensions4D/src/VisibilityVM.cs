@@ -20,7 +20,7 @@ public class VisibilityVM : INotifyPropertyChanged
     private bool _back = false;
     private bool _front = true;
     private bool _side = true;
-    private bool _isMainGeomentryFrontEnabled = true;
+    private bool _isMainGeomentryFrontReadOnly = true;
 
     /// <summary>
     /// Include precast concretes when concrete is selected
@@ -76,10 +76,10 @@ public class VisibilityVM : INotifyPropertyChanged
     [XmlIgnore]
     public bool IsMainGeomentryFrontReadOnly
     {
-        get => _isMainGeomentryFrontEnabled;
+        get => _isMainGeomentryFrontReadOnly;
         set
         {
-            _isMainGeomentryFrontEnabled = value;
+            _isMainGeomentryFrontReadOnly = value;
             OnPropertyChanged("IsMainGeomentryFrontReadOnly");
         }
     }

@@ -131,10 +131,10 @@ namespace DallaRa.Revit.FramingExtensions4D.Forms
 			_sas.DimesnionPrioritys.NotePositioningSettings.PropertyChanged += SettingsChangeed;
 			// Builds the tree, then refreshes the previews once so they match the loaded settings
 			// before any edit.
-			TestInit();
+			InitTreeNodes();
 		}
 
-		private void TestInit()
+		private void InitTreeNodes()
 		{
 			CommonDimensioningInViewTabProvider commonDimensioningInViewTabProvider = new CommonDimensioningInViewTabProvider();
 			DimensioningRulesTabProvider dimensioningRulesTabProvider = new DimensioningRulesTabProvider();

@@ -296,19 +296,19 @@ namespace DallaRa.Revit.FramingExtensions4D.Forms
 
             // This prefixes the wall preview keys with "Roof". Example: "OpeningFrame" becomes
             // "RoofOpeningFrame". Like the floor version, it must run only once per instance.
-            string _floorTag = "Roof";
-            Info.WallFraming.PreviewResourceImage = _floorTag + Info.WallFraming.PreviewResourceImage;
-            Info.WindowFraming.PreviewResourceImage = _floorTag + Info.WindowFraming.PreviewResourceImage;
-            Info.DoorFraming.PreviewResourceImage = _floorTag + Info.DoorFraming.PreviewResourceImage;
-            Info.OpeningFraming.PreviewResourceImage = _floorTag + Info.OpeningFraming.PreviewResourceImage;
-            Info.LConnection.PreviewResourceImage = _floorTag + Info.LConnection.PreviewResourceImage;
-            Info.TConnection.PreviewResourceImage = _floorTag + Info.TConnection.PreviewResourceImage;
-            Info.FConnection.PreviewResourceImage = _floorTag + Info.FConnection.PreviewResourceImage;
-            Info.VConnection.PreviewResourceImage = _floorTag + Info.VConnection.PreviewResourceImage;
-            Info.Ridge.PreviewResourceImage = _floorTag + Info.Ridge.PreviewResourceImage;
-            Info.Nogging.PreviewResourceImage = _floorTag + Info.Nogging.PreviewResourceImage;
-            Info.Nogging2.PreviewResourceImage = _floorTag + Info.Nogging2.PreviewResourceImage;
-            Info.VerticalNogging.PreviewResourceImage = _floorTag + Info.VerticalNogging.PreviewResourceImage;
+            string _roofTag = "Roof";
+            Info.WallFraming.PreviewResourceImage = _roofTag + Info.WallFraming.PreviewResourceImage;
+            Info.WindowFraming.PreviewResourceImage = _roofTag + Info.WindowFraming.PreviewResourceImage;
+            Info.DoorFraming.PreviewResourceImage = _roofTag + Info.DoorFraming.PreviewResourceImage;
+            Info.OpeningFraming.PreviewResourceImage = _roofTag + Info.OpeningFraming.PreviewResourceImage;
+            Info.LConnection.PreviewResourceImage = _roofTag + Info.LConnection.PreviewResourceImage;
+            Info.TConnection.PreviewResourceImage = _roofTag + Info.TConnection.PreviewResourceImage;
+            Info.FConnection.PreviewResourceImage = _roofTag + Info.FConnection.PreviewResourceImage;
+            Info.VConnection.PreviewResourceImage = _roofTag + Info.VConnection.PreviewResourceImage;
+            Info.Ridge.PreviewResourceImage = _roofTag + Info.Ridge.PreviewResourceImage;
+            Info.Nogging.PreviewResourceImage = _roofTag + Info.Nogging.PreviewResourceImage;
+            Info.Nogging2.PreviewResourceImage = _roofTag + Info.Nogging2.PreviewResourceImage;
+            Info.VerticalNogging.PreviewResourceImage = _roofTag + Info.VerticalNogging.PreviewResourceImage;
             Info.Brace.PreviewResourceImage = Info.Brace.PreviewResourceImage;
             return Info;
         }
