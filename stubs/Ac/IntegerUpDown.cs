@@ -3,7 +3,7 @@ using System.Windows.Controls;
 
 namespace Ac.WpfControls
 {
-    /// <summary>A numeric up-down box; named only.</summary>
+    /// <summary>A numeric up-down box.</summary>
     public class IntegerUpDown : Control
     {
     }

@@ -41,7 +41,7 @@ namespace Autodesk.Revit.DB
         public static Plane CreateByNormalAndOrigin(XYZ normal, XYZ origin) => new Plane(origin);
     }
 
-    /// <summary>A coordinate transformation; named only.</summary>
+    /// <summary>A coordinate transformation.</summary>
     public class Transform
     {
     }

@@ -60,7 +60,7 @@ namespace Autodesk.Revit.DB
         }
     }
 
-    /// <summary>A reference to geometry; named only.</summary>
+    /// <summary>A reference to geometry.</summary>
     public class Reference
     {
     }
