@@ -136,40 +136,31 @@ namespace DallaRa.Revit.FramingExtensions4D.Forms
 
 		private void InitTreeNodes()
 		{
-			CommonDimensioningInViewTabProvider commonDimensioningInViewTabProvider = new CommonDimensioningInViewTabProvider();
-			DimensioningRulesTabProvider dimensioningRulesTabProvider = new DimensioningRulesTabProvider();
-			NonStandartCutsTabProvider nonStandartCutsTabProvider = new NonStandartCutsTabProvider();
-			StandartCutsTabProvider standartCutsTabProvider = new StandartCutsTabProvider();
-			OpeningsTabProvider openingsTabProvider = new OpeningsTabProvider();
-			MeSlitOnEqualityTabProvider meSlitOnEqualityTabProvider = new MeSlitOnEqualityTabProvider();
-			SmartDimensioningTabProvider smartDimensioningTabProvider = new SmartDimensioningTabProvider();
-			TreeViewNodeProvider subnode = new TreeViewNodeProvider("Main Element Geometry", new ObservableCollectionEx<ITreeViewTabProvider>
+			TreeViewNodeProvider mainElementGeometryNode = new TreeViewNodeProvider("Main Element Geometry", new ObservableCollectionEx<ITreeViewTabProvider>
 			{
-				commonDimensioningInViewTabProvider, 
-				dimensioningRulesTabProvider, 
-				nonStandartCutsTabProvider, 
-				standartCutsTabProvider, 
-				openingsTabProvider, 
-				meSlitOnEqualityTabProvider
+				new CommonDimensioningInViewTabProvider(), 
+				new DimensioningRulesTabProvider(), 
+				new NonStandartCutsTabProvider(), 
+				new StandartCutsTabProvider(), 
+				new OpeningsTabProvider(), 
+				new MeSlitOnEqualityTabProvider()
 			}, "MainElementGeometry")
 			{
 				ImageResourceName = "pack://application:,,,/DallaRa.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\SM\\Tree\\MainGeometry.png"
 			};
-			TreeViewNodeProvider subnode2 = new TreeViewNodeProvider("Smart Dimensions", new ObservableCollectionEx<ITreeViewTabProvider> { smartDimensioningTabProvider }, "SmartDimensions")
+			TreeViewNodeProvider smartDimensionsNode = new TreeViewNodeProvider("Smart Dimensions", new ObservableCollectionEx<ITreeViewTabProvider> { new SmartDimensioningTabProvider() }, "SmartDimensions")
 			{
 				ImageResourceName = "pack://application:,,,/DallaRa.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\SM\\Tree\\SmartDimensions.png"
 			};
 			// Nodes are added in the order they should appear in TreeNodes.
-			base.TreeNodes.Add(subnode);
-			base.TreeNodes.Add(subnode2);
-			DimensionPriorityTabProvider dimensionPriorityTabProvider = new DimensionPriorityTabProvider();
-			TreeViewNodeProvider treeViewNodeProvider = new TreeViewNodeProvider("Dimensioning Priority & Notes", new ObservableCollectionEx<ITreeViewTabProvider> { dimensionPriorityTabProvider }, "DimPriority");
-			treeViewNodeProvider.ImageResourceName = "pack://application:,,,/DallaRa.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\SM\\Tree\\DimensioningPriority.png";
-			base.TreeNodes.Add(treeViewNodeProvider);
-			NotePositioningTabProvider notePositioningTabProvider = new NotePositioningTabProvider();
-			TreeViewNodeProvider treeViewNodeProvider2 = new TreeViewNodeProvider("Note Positioning", new ObservableCollectionEx<ITreeViewTabProvider> { notePositioningTabProvider }, "DimPriority");
-			treeViewNodeProvider2.ImageResourceName = "pack://application:,,,/DallaRa.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\SM\\Tree\\NotePositioning.png";
-			base.TreeNodes.Add(treeViewNodeProvider2);
+			base.TreeNodes.Add(mainElementGeometryNode);
+			base.TreeNodes.Add(smartDimensionsNode);
+			TreeViewNodeProvider dimensionPriorityNode = new TreeViewNodeProvider("Dimensioning Priority & Notes", new ObservableCollectionEx<ITreeViewTabProvider> { new DimensionPriorityTabProvider() }, "DimPriority");
+			dimensionPriorityNode.ImageResourceName = "pack://application:,,,/DallaRa.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\SM\\Tree\\DimensioningPriority.png";
+			base.TreeNodes.Add(dimensionPriorityNode);
+			TreeViewNodeProvider notePositioningNode = new TreeViewNodeProvider("Note Positioning", new ObservableCollectionEx<ITreeViewTabProvider> { new NotePositioningTabProvider() }, "DimPriority");
+			notePositioningNode.ImageResourceName = "pack://application:,,,/DallaRa.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\SM\\Tree\\NotePositioning.png";
+			base.TreeNodes.Add(notePositioningNode);
 			// The handler reads neither argument, so null sender and args are fine for the first
 			// refresh.
 			SettingsChangeed(null, null);
