@@ -26,10 +26,10 @@ namespace DallaRa.Tests
         [Fact]
         public void LocalizedAttributeWrapsTheTextAndFallsBackToItsDefault()
         {
-            Assert.Equal("<Back>", new LocalizedAttributeSplitExtensions("labelBackElementsInView", "unused", "<", ">").Description);
+            Assert.Equal("<Back>", new LocalizedAttribute("labelBackElementsInView", "unused", "<", ">").Description);
 
             var field = typeof(TrussMemberType).GetField(nameof(TrussMemberType.TopChord));
-            var attribute = (DescriptionAttribute)field.GetCustomAttributes(typeof(LocalizedAttributeSplitExtensions), false)[0];
+            var attribute = (DescriptionAttribute)field.GetCustomAttributes(typeof(LocalizedAttribute), false)[0];
             Assert.Equal("Top Chord", attribute.Description);
         }
 

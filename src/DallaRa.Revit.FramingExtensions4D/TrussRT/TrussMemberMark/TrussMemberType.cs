@@ -10,27 +10,27 @@ namespace DallaRa.Revit.FramingExtensions4D.TrussRT.TrussMemberMark
         /// <summary>
         ///     The member type is not valid.
         /// </summary>
-        [LocalizedAttributeSplitExtensions("labelInvalid", "Invalid")]
+        [Localized("labelInvalid", "Invalid")]
         Invalid,
         /// <summary>
         ///     The member type is a top chord.
         /// </summary>
-        [LocalizedAttributeSplitExtensions("labelTopChord", "Top Chord")]
+        [Localized("labelTopChord", "Top Chord")]
         TopChord,
         /// <summary>
         ///     The member type is a bottom chord.
         /// </summary>
-        [LocalizedAttributeSplitExtensions("labelBottomChord", "Bottom Chord")]
+        [Localized("labelBottomChord", "Bottom Chord")]
         BottomChord,
         /// <summary>
         ///     The member type is a vertical web.
         /// </summary>
-        [LocalizedAttributeSplitExtensions("labelVerticalWeb", "Vertical Web")]
+        [Localized("labelVerticalWeb", "Vertical Web")]
         VerticalWeb,
         /// <summary>
         ///     The member type is a diagonal web.
         /// </summary>
-        [LocalizedAttributeSplitExtensions("labelDiagonalWeb", "Diagonal Web")]
+        [Localized("labelDiagonalWeb", "Diagonal Web")]
         DiagonalWeb,
     }
 }

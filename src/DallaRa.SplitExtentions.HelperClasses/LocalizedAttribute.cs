@@ -3,13 +3,13 @@ using System.ComponentModel;
 
 namespace DallaRa.SplitExtentions.HelperClasses
 {
-    public class LocalizedAttributeSplitExtensions : DescriptionAttribute
+    public class LocalizedAttribute : DescriptionAttribute
     {
         private string _defaultValue;
         private string _postfix;
         private string _prefix;
 
-        public LocalizedAttributeSplitExtensions(string displayNameKey, 
+        public LocalizedAttribute(string displayNameKey, 
             string defaultValue, 
             string prefix, 
             string postfix) : base(displayNameKey)
@@ -22,7 +22,7 @@ namespace DallaRa.SplitExtentions.HelperClasses
         /// <summary>
         /// Empty prefix and postfix leave the looked-up text unchanged.
         /// </summary>
-        public LocalizedAttributeSplitExtensions(string displayNameKey, string defaultValue) : this (displayNameKey, 
+        public LocalizedAttribute(string displayNameKey, string defaultValue) : this (displayNameKey, 
             defaultValue, 
             "", 
             "")
